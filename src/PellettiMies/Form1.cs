@@ -20,7 +20,7 @@ namespace PellettiMies
         {
             
             InitializeComponent();
-            connector = new SQLConn.SQLConnector("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"PellettiTietokanta.mdb\"");
+            connector = new SQLConn.SQLConnector(System.Configuration.ConfigurationManager.ConnectionStrings["PellettiTietokanta"].ConnectionString);
 
             dateTimeLopetusPvm.Value = DateTime.Today;
             datetimeAloituspvm.Value = dateTimeLopetusPvm.Value.AddMonths(-1);
@@ -261,7 +261,7 @@ namespace PellettiMies
 
         private void btnMuuta_Click(object sender, EventArgs e)
         {
-            this.pellettivarastoTableAdapter.Fill(this.dsPelletti.Pellettivarasto, dateTimeLopetusPvm.Value.AddDays(1), datetimeAloituspvm.Value.AddDays(1));
+            this.pellettivarastoTableAdapter.Fill(this.dsPelletti.Pellettivarasto, dateTimeLopetusPvm.Value.AddDays(1), datetimeAloituspvm.Value);
             fillPellettiList();
 
         }
@@ -437,8 +437,8 @@ namespace PellettiMies
                     meanTemperature = "-";
                 }
 
-                row1.SubItems.Add(quantityBought);
                 row1.SubItems.Add(quantityUsed);
+                row1.SubItems.Add(quantityBought);
                 row1.SubItems.Add(boughtValue);
 
                 row1.SubItems.Add(electricityUsed);
