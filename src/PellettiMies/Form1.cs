@@ -139,7 +139,7 @@ namespace PellettiMies
             Regex reg = new Regex(@"^[0-9]*$");
 
             //Jos pellettitapahtuman kpl kenttään on syötetty muita merkkejä kuin numeroita
-            if (!reg.IsMatch(txtPellettimaara.Text.ToString()))
+            if (!reg.IsMatch(txtPellettimaara.Text))
             {
                 MessageBox.Show("Pellettimäärä voi sisältää vain numeroita väliltä 0-9", "Virhe syötearvossa", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtPellettimaara.Text = "";
@@ -177,7 +177,7 @@ namespace PellettiMies
             {
                 //laitetaan poisto negatiivisena
                 cmd = "INSERT INTO Pellettivarasto(varasto_pellettimaara, varasto_pvm, varastotapahtuma)values(" +
-                    txtPellettimaara.Text.Insert(0, "-").ToString() + ",'" + datetimePelletti.Value + "'," + 
+                    txtPellettimaara.Text.Insert(0, "-") + ",'" + datetimePelletti.Value + "'," + 
                     chkVarastotapahtuma.Checked.ToString() + ")";
             }
             else if (radioLisays.Checked)
@@ -305,7 +305,7 @@ namespace PellettiMies
 
             Regex reg2 = new Regex(@"^[0-9]*$");
 
-            if (!reg2.IsMatch(txtLukema.Text.ToString()) || (txtLukema.Text.ToString() == ""))
+            if (!reg2.IsMatch(txtLukema.Text) || (txtLukema.Text == ""))
             {
                 MessageBox.Show("Sähkölukema voi sisältää vain numeroita väliltä 0-9", "Virhe syötearvossa", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtLukema.Text = "";
@@ -319,20 +319,20 @@ namespace PellettiMies
                 MessageBox.Show("Lukema ei voi olla pienempi kuin viimeisin sähkönkulutuksen lukema");
                 return;
             }
-            if (!reg.IsMatch(txtLampotila.Text.ToString()) && txtLampotila.Text.ToString() != "")
+            if (!reg.IsMatch(txtLampotila.Text) && txtLampotila.Text != "")
             {
                 MessageBox.Show("Lämpötila voi sisältää vain numeroita väliltä 0-9", "Virhe syötearvossa tai olla tyhjä, jolloin edellistä syötettyä lämpötilaa käytetään laskuissa.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtLampotila.Text = "";
                 return;
             }
-            if (txtLampotila.Text.ToString() == "")
+            if (txtLampotila.Text == "")
             {
                 txtLampotila.Text = sahkokulutusTableAdapter.PreviusTemperature().ToString();
             }
 
             cmd = "INSERT INTO Sahkokulutus (lukema, lampotila, pvm) " +
-                                "values('" + txtLukema.Text.ToString() +
-                                "','" + txtLampotila.Text.ToString() +
+                                "values('" + txtLukema.Text +
+                                "','" + txtLampotila.Text +
                                 "','" + dateTimeSahko.Value.ToString() +
                                 "')";
 
@@ -404,8 +404,8 @@ namespace PellettiMies
 
             for (int i = 0; i != strKuukaudet.Length; i++)
             {
-                string aloitusKuukausi = "1." + (i + 1) + "." + cmbVuosivali.Text.ToString();
-                string lopetusKuukausi = DateTime.DaysInMonth(int.Parse(cmbVuosivali.Text), i + 1) + "." + (i + 1) + "." + cmbVuosivali.Text.ToString();
+                string aloitusKuukausi = "1." + (i + 1) + "." + cmbVuosivali.Text;
+                string lopetusKuukausi = DateTime.DaysInMonth(int.Parse(cmbVuosivali.Text), i + 1) + "." + (i + 1) + "." + cmbVuosivali.Text;
 
                 ListViewItem row1 = new ListViewItem(strKuukaudet[i]);
                 string quantityBought = pellettivarastoTableAdapter.TotalBoughtBetween(DateTime.Parse(aloitusKuukausi), DateTime.Parse(lopetusKuukausi)).ToString();
