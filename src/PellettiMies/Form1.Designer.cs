@@ -17,7 +17,7 @@ namespace PellettiMies
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.Raportointi = new System.Windows.Forms.TabControl();
+            this.valilehdet = new System.Windows.Forms.TabControl();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -84,7 +84,7 @@ namespace PellettiMies
             this.pellettivarastoTableAdapter = new PellettiMies.dsPellettiTableAdapters.PellettivarastoTableAdapter();
             this.dsPelletti1 = new PellettiMies.dsPelletti();
             this.sahkokulutusTableAdapter = new PellettiMies.dsSahkoTableAdapters.SahkokulutusTableAdapter();
-            this.Raportointi.SuspendLayout();
+            this.valilehdet.SuspendLayout();
             this.tabPage2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.groupBox3.SuspendLayout();
@@ -99,19 +99,19 @@ namespace PellettiMies
             ((System.ComponentModel.ISupportInitialize)(this.dsPelletti1)).BeginInit();
             this.SuspendLayout();
             // 
-            // Raportointi
+            // valilehdet
             // 
-            this.Raportointi.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.valilehdet.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.Raportointi.Controls.Add(this.tabPage2);
-            this.Raportointi.Controls.Add(this.tabPelletti);
-            this.Raportointi.Controls.Add(this.tabPage1);
-            this.Raportointi.Location = new System.Drawing.Point(-1, 1);
-            this.Raportointi.Name = "Raportointi";
-            this.Raportointi.SelectedIndex = 0;
-            this.Raportointi.Size = new System.Drawing.Size(544, 424);
-            this.Raportointi.TabIndex = 1;
+            this.valilehdet.Controls.Add(this.tabPage2);
+            this.valilehdet.Controls.Add(this.tabPelletti);
+            this.valilehdet.Controls.Add(this.tabPage1);
+            this.valilehdet.Location = new System.Drawing.Point(-1, 1);
+            this.valilehdet.Name = "valilehdet";
+            this.valilehdet.SelectedIndex = 0;
+            this.valilehdet.Size = new System.Drawing.Size(544, 424);
+            this.valilehdet.TabIndex = 1;
             // 
             // tabPage2
             // 
@@ -701,11 +701,11 @@ namespace PellettiMies
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(541, 421);
-            this.Controls.Add(this.Raportointi);
+            this.Controls.Add(this.valilehdet);
             this.Name = "Form1";
             this.Text = "PellettiMies v.0.22 - (c) Matti Meikäläinen 2006";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.Raportointi.ResumeLayout(false);
+            this.valilehdet.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.tabPage2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
@@ -728,7 +728,7 @@ namespace PellettiMies
 
         }
 
-        private System.Windows.Forms.TabControl Raportointi;
+        private System.Windows.Forms.TabControl valilehdet;
         private System.Windows.Forms.TabPage tabPelletti;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Label label1;

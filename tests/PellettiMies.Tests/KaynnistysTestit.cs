@@ -11,7 +11,7 @@ namespace PellettiMies.Tests
             using (Lomake l = new Lomake("INSERT INTO Pellettivarasto(varasto_pellettimaara, varasto_pvm, varastotapahtuma, pellettihinta)" +
                 " VALUES (1000, now() - interval '1 day', false, 250), (500, '15.1.2006', false, 100)"))
             {
-                TabControl valilehdet = l.Osa<TabControl>("Raportointi");
+                TabControl valilehdet = l.Osa<TabControl>("valilehdet");
                 Assert.Equal(3, valilehdet.TabPages.Count);
                 Assert.Equal("Sähkö", valilehdet.TabPages[0].Text);
                 Assert.Equal("Pelletti", valilehdet.TabPages[1].Text);
